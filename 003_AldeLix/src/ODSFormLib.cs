@@ -222,7 +222,8 @@ namespace AldeLix
             if (DGV_CurrentRow >= 0 & DGV_CurrentRow <= DGV.RowCount - 1)
             {
                 // The selection goes to the first displayed column, not the saved DGV_CurrentCol.
-                int Col = DGV.FirstDisplayedCell.ColumnIndex;
+                // Mono leaves FirstDisplayedCell null; the current cell's column stands in there.
+                int Col = (DGV.FirstDisplayedCell ?? DGV.CurrentCell).ColumnIndex;
                 DGV.CurrentCell = DGV.Rows[DGV_CurrentRow].Cells[Col];
             }
             if (DGV_ScrollRowFirst >= 0 & DGV_ScrollRowFirst <= DGV.RowCount - 1)

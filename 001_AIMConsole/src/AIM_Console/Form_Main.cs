@@ -474,8 +474,9 @@ namespace AIM_Console
             {
                 // Takes the column of the first displayed cell, not the saved column, because the
                 // saved column may be hidden, and a hidden cell cannot become the current cell.
-                // The row range check above ensures there is at least one row.
-                int x = MyDGV.FirstDisplayedCell.ColumnIndex;
+                // The row range check above ensures there is at least one row. Mono leaves
+                // FirstDisplayedCell null; the current cell's column stands in there.
+                int x = (MyDGV.FirstDisplayedCell ?? MyDGV.CurrentCell).ColumnIndex;
                 // This assignment raises SelectionChanged. The handlers ignore it only because
                 // every Display_List_* keeps IsLoading true until the restore is done.
                 MyDGV.CurrentCell = MyDGV.Rows[DGV_CurrentRow].Cells[x];
@@ -556,7 +557,7 @@ namespace AIM_Console
                                     DGV_Index.Columns["IdxGuid"].Visible = false;
                                     DGV_Index.Columns["CategoryColor"].Visible = false;
                                     DGV_Index.Columns["ProtectionColor"].Visible = false;
-                                    DGV_Index.Columns["ColSPec"].Visible = false;
+                                    DGV_Index.Columns["ColSpec"].Visible = false;
                                     DGV_Index.Columns["IsPersistent"].Visible = false;
                                     DGV_Index.Columns["IsRejected"].Visible = false;
                                     DGV_Index.Columns["SysNotes"].Visible = false;

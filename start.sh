@@ -1,0 +1,23 @@
+#!/usr/bin/env bash
+# Starts the A.I.M. Console with what it needs from stubs/: the host stand-in stubs/AimHost as
+# the A.I.M. host (127.0.0.1,14330, sa / AimHost#1), a second copy as a target instance
+# (127.0.0.1,14331, server name TARGET01) and stubs/bin (xdg-open) on PATH. Without a display it
+# runs inside xvfb-run.
+set -euo pipefail
+cd "$(dirname "$0")"
+dotnet build 001_AIMConsole/AIM_Console.csproj -c Release -nologo -v q
+dotnet build stubs/AimHost/AimHost.csproj -c Release -nologo -v q
+HOST=stubs/AimHost/bin/Release/net48/AimHost.exe
+mono "$HOST" --port 14330 --servername AIMHOST --sa-password 'AimHost#1' &
+HOST_PID=$!
+mono "$HOST" --port 14331 --servername TARGET01 --sa-password 'Target#1' &
+TARGET_PID=$!
+trap 'kill $HOST_PID $TARGET_PID 2>/dev/null' EXIT
+sleep 2
+export PATH="$PWD/stubs/bin:$PATH"
+export MONO_IOMAP=all
+if [ -n "${DISPLAY:-}" ]; then
+    mono 001_AIMConsole/bin/Release/net48/AIM_Console.exe
+else
+    xvfb-run -a -s "-screen 0 1280x1024x24" mono 001_AIMConsole/bin/Release/net48/AIM_Console.exe
+fi
