@@ -122,7 +122,7 @@ namespace AimHost
                     catch (Exception ex)
                     {
                         reply = new TdsWriter();
-                        reply.Error(8009, 1, 16, "The stand-in could not read the request: " + ex.Message, Server.ServerName);
+                        reply.Error(8009, 1, 16, "AimHost could not answer the request: " + ex.Message, Server.ServerName);
                         reply.Done(type == 3 ? 0xFE : 0xFD, 0x02, 0, 0);
                     }
                     Send(reply);

@@ -26,7 +26,13 @@ namespace AimHost
                 if (value == null) { return Usage(); }
                 i++;
             }
-            AimHostServer server = AimHostServer.Start(port, serverName, saPassword, dataFile);
+            AimHostServer server;
+            try { server = AimHostServer.Start(port, serverName, saPassword, dataFile); }
+            catch (Exception ex)
+            {
+                Console.Error.WriteLine("AimHost cannot start on 127.0.0.1," + port + ": " + ex.Message);
+                return 1;
+            }
             Console.WriteLine("AimHost listening on 127.0.0.1," + server.Port + " as " + server.ServerName);
             Thread.Sleep(Timeout.Infinite);
             return 0;
