@@ -101,7 +101,8 @@ namespace AldeLix
             // a reload.
             this.toolStripStatusLabel_Status.Text = "";
 
-            this.DGV_LicenseInfo.FirstDisplayedCell = null;
+            // Setting FirstDisplayedCell to null does nothing on .NET and throws under Mono, so it
+            // is left out.
             this.DGV_LicenseInfo.ClearSelection();
             StatusLabel.Text = "";
         }

@@ -30,6 +30,7 @@ namespace AldeLix
                 Btn.Visible = true;
             }
             AcceptButton = Buttons[0];
+            ActiveControl = Buttons[0];
             CancelButton = Buttons[Buttons.Length - 1];
             return ShowDialog();
         }

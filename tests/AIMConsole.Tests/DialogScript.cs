@@ -19,6 +19,7 @@ namespace AIMConsole.Tests
         private readonly Queue<Action<Form>> Steps;
         private readonly Timer Tmr = new Timer { Interval = 100 };
         private Form LastHandled;
+        private readonly List<Exception> Failures = new List<Exception>();
 
         /// <summary>
         /// Each seen dialog as "TypeName|Caption|Text".
@@ -42,14 +43,24 @@ namespace AIMConsole.Tests
             LastHandled = Top;
             Control[] Info = Top.Controls.Find("TXT_Info", true);
             Seen.Add(Top.GetType().Name + "|" + Top.Text + "|" + (Info.Length > 0 ? Info[0].Text : ""));
-            if (Steps.Count > 0)
+            Action<Form> Step = Steps.Count > 0 ? Steps.Dequeue() : f =>
             {
-                Steps.Dequeue()(Top);
-            }
-            else
+                string Name = new[] { "BTN_OK", "BTN_Close", "BTN_Exit" }.First(n => f.Controls.Find(n, true).Length > 0);
+                Click(f, Name);
+            };
+            // Posted, so that a dialog which the step opens runs its loop outside this tick and
+            // the timer goes on answering.
+            Top.BeginInvoke((Action)(() =>
             {
-                Click(Top, Top.Controls.Find("BTN_OK", true).Length > 0 ? "BTN_OK" : "BTN_Close");
-            }
+                try
+                {
+                    Step(Top);
+                }
+                catch (Exception ex)
+                {
+                    Failures.Add(ex);
+                }
+            }));
         }
 
         public bool Saw(string TypeName, string Fragment)
@@ -69,6 +80,27 @@ namespace AIMConsole.Tests
             Find<Button>(F, Name).PerformClick();
         }
 
+        /// <summary>
+        /// Clicks the button with this text, for the MessageBox dialogs whose buttons have no name.
+        /// </summary>
+        public static void ClickText(Form F, string Text)
+        {
+            Button Btn = All(F).OfType<Button>().First(b => b.Text.Replace("&", "") == Text);
+            Btn.PerformClick();
+        }
+
+        private static IEnumerable<Control> All(Control Parent)
+        {
+            foreach (Control C in Parent.Controls)
+            {
+                yield return C;
+                foreach (Control Child in All(C))
+                {
+                    yield return Child;
+                }
+            }
+        }
+
         public static void Type(Form F, string Name, string Text)
         {
             Find<Control>(F, Name).Text = Text;
@@ -78,6 +110,10 @@ namespace AIMConsole.Tests
         {
             Tmr.Stop();
             Tmr.Dispose();
+            if (Failures.Count > 0)
+            {
+                throw new Exception("A dialog step failed", Failures[0]);
+            }
         }
     }
 }

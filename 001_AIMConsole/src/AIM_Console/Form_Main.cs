@@ -1442,6 +1442,8 @@ namespace AIM_Console
             // is also held back.
             TXT_Filter_Spec.Text = "";
             HoldDisplay = false;
+            // Mono raises no CheckStateChanged when Checked is set, so the code is built again here.
+            SetIndexFilter();
             Display_List_Index();
         }
 
