@@ -59,6 +59,7 @@ namespace AIMConsole.Tests
                 catch (Exception ex)
                 {
                     Failures.Add(ex);
+                    Top.Close();
                 }
             }));
         }
