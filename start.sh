@@ -7,6 +7,7 @@ set -euo pipefail
 cd "$(dirname "$0")"
 dotnet build 001_AIMConsole/AIM_Console.csproj -c Release -nologo -v q
 dotnet build stubs/AimHost/AimHost.csproj -c Release -nologo -v q
+gcc -shared -fPIC -O2 -o stubs/bin/mono-url-shim.so stubs/bin/mono-url-shim.c -ldl
 HOST=stubs/AimHost/bin/Release/net48/AimHost.exe
 mono "$HOST" --port 14330 --servername AIMHOST --sa-password 'AimHost#1' &
 HOST_PID=$!
@@ -15,9 +16,10 @@ TARGET_PID=$!
 trap 'kill $HOST_PID $TARGET_PID 2>/dev/null' EXIT
 sleep 2
 export PATH="$PWD/stubs/bin:$PATH"
-export MONO_IOMAP=all
+# Mono 6.8 finds xdg-open for Process.Start(url) but does not run it; the shim hands it on.
+SHIM="LD_PRELOAD=$PWD/stubs/bin/mono-url-shim.so"
 if [ -n "${DISPLAY:-}" ]; then
-    mono 001_AIMConsole/bin/Release/net48/AIM_Console.exe
+    env "$SHIM" mono 001_AIMConsole/bin/Release/net48/AIM_Console.exe
 else
-    xvfb-run -a -s "-screen 0 1280x1024x24" mono 001_AIMConsole/bin/Release/net48/AIM_Console.exe
+    xvfb-run -a -s "-screen 0 1280x1024x24" env "$SHIM" mono 001_AIMConsole/bin/Release/net48/AIM_Console.exe
 fi

@@ -4,10 +4,11 @@
 set -euo pipefail
 cd "$(dirname "$0")/.."
 dotnet build tests/AIMConsole.Tests/AIMConsole.Tests.csproj -c Release -nologo -v q
+gcc -shared -fPIC -O2 -o stubs/bin/mono-url-shim.so stubs/bin/mono-url-shim.c -ldl
 PACKAGES="$(dotnet nuget locals global-packages -l | sed 's/^global-packages: //')"
 RUNNER="$PACKAGES/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe"
 set +e
-xvfb-run -a -s "-screen 0 1280x1024x24" mono "$RUNNER" tests/AIMConsole.Tests/bin/Release/net48/AIMConsole.Tests.dll -parallel none -noshadow "$@" | tee /tmp/aim-tests.log
+xvfb-run -a -s "-screen 0 1280x1024x24" env LD_PRELOAD="$PWD/stubs/bin/mono-url-shim.so" mono "$RUNNER" tests/AIMConsole.Tests/bin/Release/net48/AIMConsole.Tests.dll -parallel none -noshadow "$@" | tee /tmp/aim-tests.log
 RC=${PIPESTATUS[0]}
 set -e
 # The closing line in the plain form: N passed, N failed.

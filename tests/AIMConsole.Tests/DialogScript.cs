@@ -58,7 +58,9 @@ namespace AIMConsole.Tests
                 }
                 catch (Exception ex)
                 {
+                    // The steps left would meet the wrong dialogs: the rest are answered by default.
                     Failures.Add(ex);
+                    Steps.Clear();
                     Top.Close();
                 }
             }));
