@@ -81,7 +81,7 @@ namespace AldeLix
             this.LBL_Copy.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
             this.LBL_Copy.Location = new System.Drawing.Point(90, 152);
             this.LBL_Copy.Name = "LBL_Copy";
-            this.LBL_Copy.Size = new System.Drawing.Size(300, 32);
+            this.LBL_Copy.Size = new System.Drawing.Size(220, 32);
             this.LBL_Copy.TabIndex = 3;
             this.LBL_Copy.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 

@@ -133,10 +133,10 @@ namespace AIMConsole.Tests
         }
 
         [Fact]
-        public void IndexEdit_SavesOnClickAndOnThePromptWhenTheTabChanges()
+        public void IndexEdit_SavesOnClickAndOnThePromptWhenTheRowOrTabChanges()
         {
             using (ConsoleSession S = new ConsoleSession())
-            using (DialogScript Script = new DialogScript(f => DialogScript.Click(f, "BTN_Yes")))
+            using (DialogScript Script = new DialogScript(f => DialogScript.Click(f, "BTN_Yes"), f => DialogScript.Click(f, "BTN_Yes")))
             {
                 Form_Main F = S.OpenMain();
                 DataGridView DGV = Get<DataGridView>(F, "DGV_Index");
@@ -144,9 +144,13 @@ namespace AIMConsole.Tests
                 Assert.True(Get<CheckBox>(F, "CBX_Index_Persistent").Enabled);
                 Assert.False(Get<CheckBox>(F, "CBX_Index_Rejected").Enabled);
                 Get<TextBox>(F, "TXT_Index_UsrNotes").Text = "Kept for the audit";
-                SelectTab(F, "tabPage_Members");
-                Assert.True(Script.Saw("Form_YesNoBox", "The index settings were modified"));
+                Select(DGV, "Index", "IX_Orders_CustomerId");
+                Assert.True(Pump(() => Script.Saw("Form_YesNoBox", "The index settings were modified"), 10));
+                Assert.True(Pump(() => !Get<Button>(F, "BTN_Save_Index").Enabled, 10));
                 Assert.Equal("Kept for the audit", S.HostRow("Idx", "Index", "IX_Moves_Legacy")["UsrNotes"]);
+                Get<TextBox>(F, "TXT_Index_UsrNotes").Text = "Changed on leaving the tab";
+                SelectTab(F, "tabPage_Members");
+                Assert.Equal("Changed on leaving the tab", S.HostRow("Idx", "Index", "IX_Orders_CustomerId")["UsrNotes"]);
                 SelectTab(F, "tabPage_Indexes");
                 Select(DGV, "Index", "IX_Customers_City");
                 Assert.False(Get<CheckBox>(F, "CBX_Index_Persistent").Enabled);

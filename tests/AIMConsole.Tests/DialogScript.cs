@@ -45,7 +45,7 @@ namespace AIMConsole.Tests
             Seen.Add(Top.GetType().Name + "|" + Top.Text + "|" + (Info.Length > 0 ? Info[0].Text : ""));
             Action<Form> Step = Steps.Count > 0 ? Steps.Dequeue() : f =>
             {
-                string Name = new[] { "BTN_OK", "BTN_Close", "BTN_Exit" }.First(n => f.Controls.Find(n, true).Length > 0);
+                string Name = new[] { "BTN_OK", "BTN_Close", "BTN_Exit", "BTN_No", "BTN_Cancel" }.First(n => f.Controls.Find(n, true).Length > 0);
                 Click(f, Name);
             };
             // Posted, so that a dialog which the step opens runs its loop outside this tick and

@@ -669,10 +669,12 @@ namespace AIM_Console
             {
                 Save_Index();
             }
-            // Reloads the active tab whatever the answer. After a "No", the edit is dropped
-            // because the reload's Display_Details_* step clears the modified flag when a row is
-            // shown.
-            Do_Display();
+            // Reloads the active tab whatever the answer. The row's details are shown again at
+            // once, which clears the modified flag and so drops the edit after a "No". The reload
+            // is posted, so that from a grid's SelectionChanged it runs after the grid has
+            // finished changing its row: Mono fails when the columns are rebuilt midway.
+            Display_Details_Index();
+            BeginInvoke((Action)Do_Display);
         }
 
         /// <summary>
@@ -806,7 +808,9 @@ namespace AIM_Console
             {
                 Save_Parameter();
             }
-            Do_Display();
+            // As in Process_Change_Index.
+            Display_Details_Param();
+            BeginInvoke((Action)Do_Display);
         }
 
         private void TXT_Param_Value_TextChanged(object sender, EventArgs e)
@@ -946,7 +950,9 @@ namespace AIM_Console
             {
                 Save_Target();
             }
-            Do_Display();
+            // As in Process_Change_Index.
+            Display_Details_Target();
+            BeginInvoke((Action)Do_Display);
         }
         #endregion
         #region Member tab ---
@@ -1113,7 +1119,9 @@ namespace AIM_Console
             {
                 Save_Member();
             }
-            Do_Display();
+            // As in Process_Change_Index.
+            Display_Details_Member();
+            BeginInvoke((Action)Do_Display);
         }
 
         private void Member_Something_Changed(object sender, EventArgs e)
