@@ -26,7 +26,7 @@ namespace AIMConsole.Tests
 
         public ConsoleSession()
         {
-            string Stubs = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../../stubs/bin"));
+            string Stubs = Path.GetFullPath(Path.Combine(Path.GetDirectoryName(typeof(ConsoleSession).Assembly.Location), "../../../../../stubs/bin"));
             Environment.SetEnvironmentVariable("PATH", Stubs + ":" + Environment.GetEnvironmentVariable("PATH"));
             Environment.SetEnvironmentVariable("AIM_XDG_OPEN_LOG", XdgLog);
         }

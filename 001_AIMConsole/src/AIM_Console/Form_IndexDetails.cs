@@ -41,6 +41,7 @@ namespace AIM_Console
                             DataTable dbT = new DataTable();
                             dba.Fill(dbT);
                             DGV.DataSource = dbT;
+                            DGV.AutoResizeColumns();
                         }
                     }
                 }
