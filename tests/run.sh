@@ -10,7 +10,7 @@ RUNNER="$PACKAGES/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe"
 set +e
 # -noappdomain: Mono's libgdiplus can crash in the finalizers that run when the tests' AppDomain is
 # unloaded; the timeout keeps such a crash at exit from hanging the run.
-timeout 1500 xvfb-run -a -s "-screen 0 1280x1024x24" env LD_PRELOAD="$PWD/stubs/bin/mono-url-shim.so" \
+timeout 1500 xvfb-run -a -s "-screen 0 1280x1024x24" env LD_PRELOAD="$PWD/stubs/bin/mono-url-shim.so" FONTCONFIG_FILE="$PWD/stubs/fonts.conf" \
     mono "$RUNNER" tests/AIMConsole.Tests/bin/Release/net48/AIMConsole.Tests.dll -parallel none -noshadow -noappdomain "$@" | tee /tmp/aim-tests.log
 set -e
 # The verdict is the runner's summary, which is printed before the process exits; and the closing

@@ -1,3 +1,4 @@
+using System;
 using System.Drawing;
 
 namespace AldeLix
@@ -9,13 +10,20 @@ namespace AldeLix
     {
         public void ShowDialog(string Info)
         {
-            ShowDialog("Error", Info);
+            Show_Error("Error", Info);
         }
 
         public void ShowDialog(string Source, string Info)
         {
+            // Callers pass the two texts in either order, so the box shows both: the second, an
+            // empty line and the first.
+            Show_Error(Source, Info + Environment.NewLine + Environment.NewLine + Source);
+        }
+
+        private void Show_Error(string Caption, string Info)
+        {
             BTN_Copy.Visible = true;
-            Show_Box(Source, Info, SystemIcons.Error, BTN_OK);
+            Show_Box(Caption, Info, SystemIcons.Error, BTN_OK);
         }
     }
 }

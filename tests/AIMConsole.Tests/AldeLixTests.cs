@@ -84,9 +84,13 @@ namespace AIMConsole.Tests
             {
                 ODSFormLib.Show_ErrorBox("only text");
                 ODSFormLib.Show_ErrorBox("The Source", "the error");
+                // Form_Main's order: the message first, the source second.
+                ODSFormLib.Show_ErrorBox("the message", "The Source");
                 ODSFormLib.Show_AlertBox("an alert");
-                Assert.True(Script.Saw("Form_ErrorBox", "only text"));
-                Assert.True(Script.Saw("Form_ErrorBox", "The Source|the error"));
+                string Gap = Environment.NewLine + Environment.NewLine;
+                Assert.Equal("Form_ErrorBox|Error|only text", Script.Seen[0]);
+                Assert.Equal("Form_ErrorBox|The Source|the error" + Gap + "The Source", Script.Seen[1]);
+                Assert.Equal("Form_ErrorBox|the message|The Source" + Gap + "the message", Script.Seen[2]);
                 Assert.True(Script.Saw("Form_Alert", "an alert"));
             }
         }

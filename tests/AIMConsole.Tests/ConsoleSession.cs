@@ -36,17 +36,38 @@ namespace AIMConsole.Tests
             get { return "Data Source=127.0.0.1," + Host.Port + ";Initial Catalog=AIM;User ID=sa;Password=" + SaPassword + ";"; }
         }
 
-        public Form_Main OpenMain()
+        /// <summary>
+        /// Opens Form_Main with its handle only, or OnScreen: shown, its steps run from its Load as
+        /// the program runs them.
+        /// </summary>
+        public Form_Main OpenMain(bool OnScreen = false)
         {
             Main = new Form_Main();
             Main.App_ConnString = ConnString;
-            IntPtr Handle = Main.Handle;
-            // Form_Main_Load and Do_Init, less the connect dialog and the licence check.
+            Main.Load -= (EventHandler)Delegate.CreateDelegate(typeof(EventHandler), Main, "Form_Main_Load");
+            if (OnScreen)
+            {
+                Main.Load += (s, e) => Load_Steps();
+                Main.Show();
+                Pump(() => false, 1);
+            }
+            else
+            {
+                IntPtr Handle = Main.Handle;
+                Load_Steps();
+            }
+            return Main;
+        }
+
+        /// <summary>
+        /// Form_Main_Load and Do_Init, less the connect dialog and the licence check.
+        /// </summary>
+        private void Load_Steps()
+        {
             Call(Main, "ConfigControlZ", Main);
             Call(Main, "SetIndexFilter");
             Call(Main, "Reset_Filters");
             Call(Main, "Do_Display");
-            return Main;
         }
 
         /// <summary>

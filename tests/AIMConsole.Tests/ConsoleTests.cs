@@ -117,6 +117,15 @@ namespace AIMConsole.Tests
             Handle(F, "tabControl_Main_SelectedIndexChanged");
         }
 
+        /// <summary>
+        /// The column is about as wide as the widest text of its cells.
+        /// </summary>
+        private static void AssertShowsItsCells(DataGridView DGV, int Column)
+        {
+            int Needed = DGV.Rows.Cast<DataGridViewRow>().Max(r => TextRenderer.MeasureText(r.Cells[Column].FormattedValue.ToString(), r.Cells[Column].InheritedStyle.Font).Width);
+            Assert.True(DGV.Columns[Column].Width >= Needed - 4, DGV.Columns[Column].Name + ": " + DGV.Columns[Column].Width + " < " + Needed);
+        }
+
         [Fact]
         public void MenuConnect_ConnectsAgainAndChecksTheLicence()
         {
@@ -175,6 +184,7 @@ namespace AIMConsole.Tests
                     f =>
                     {
                         Items = DialogScript.Find<DataGridView>(f, "DGV_Details").Rows.Cast<DataGridViewRow>().Select(r => r.Cells[1].Value.ToString()).ToArray();
+                        AssertShowsItsCells(DialogScript.Find<DataGridView>(f, "DGV_Details"), 1);
                         DialogScript.Click(f, "BTN_Close");
                     }))
                 {
@@ -193,10 +203,11 @@ namespace AIMConsole.Tests
             using (ConsoleSession S = new ConsoleSession())
             using (DialogScript Script = new DialogScript())
             {
-                Form_Main F = S.OpenMain();
-                SelectTab(F, "tabPage_Members");
+                Form_Main F = S.OpenMain(true);
+                Get<TabControl>(F, "tabControl_Main").SelectedTab = Get<TabPage>(F, "tabPage_Members");
                 DataGridView DGV = Get<DataGridView>(F, "DGV_Member");
                 Assert.Equal(4, DGV.Rows.Count);
+                AssertShowsItsCells(DGV, DGV.Columns["Instance"].Index);
                 Select(DGV, "Database", "HR");
                 Assert.Equal("3", Get<TextBox>(F, "TXT_MembersMax").Text);
                 Assert.Equal("2", Get<TextBox>(F, "TXT_MembersCur").Text);

@@ -70,6 +70,7 @@ namespace AIM_Console
             this.ShowInTaskbar = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Index Details";
+            this.Shown += new System.EventHandler(this.Form_IndexDetails_Shown);
             ((System.ComponentModel.ISupportInitialize)(this.DGV_Details)).EndInit();
             this.ResumeLayout(false);
 

@@ -24,6 +24,15 @@ namespace AIM_Console
         }
 
         /// <summary>
+        /// Under Mono a grid filled before its dialog shows keeps its columns as wide as their
+        /// headers; they are sized again once the grid is on screen.
+        /// </summary>
+        private void Form_IndexDetails_Shown(object sender, EventArgs e)
+        {
+            DGV_Details.AutoResizeColumns();
+        }
+
+        /// <summary>
         /// Fills the grid with the rows of a details procedure that takes one parameter; a failure
         /// shows the error box and leaves the grid empty.
         /// </summary>
@@ -41,7 +50,6 @@ namespace AIM_Console
                             DataTable dbT = new DataTable();
                             dba.Fill(dbT);
                             DGV.DataSource = dbT;
-                            DGV.AutoResizeColumns();
                         }
                     }
                 }

@@ -1726,6 +1726,12 @@ namespace AIM_Console
         private void tabControl_Main_SelectedIndexChanged(object sender, EventArgs e)
         {
             Do_Display();
+            // Under Mono a list filled on a tab change keeps its columns as wide as their headers
+            // until it is sized again.
+            DGV_Index.AutoResizeColumns();
+            DGV_Member.AutoResizeColumns();
+            DGV_Target.AutoResizeColumns();
+            DGV_Parameter.AutoResizeColumns();
         }
     }
 

@@ -97,6 +97,7 @@ namespace AIM_Console
             this.ShowInTaskbar = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Target Details";
+            this.Shown += new System.EventHandler(this.Form_TargetDetails_Shown);
             ((System.ComponentModel.ISupportInitialize)(this.DGV_Details)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();

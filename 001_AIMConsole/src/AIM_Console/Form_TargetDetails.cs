@@ -30,6 +30,14 @@ namespace AIM_Console
             return ShowDialog();
         }
 
+        /// <summary>
+        /// Sizes the grid again once it is on screen, as Form_IndexDetails does.
+        /// </summary>
+        private void Form_TargetDetails_Shown(object sender, EventArgs e)
+        {
+            DGV_Details.AutoResizeColumns();
+        }
+
         private void BTN_Evaluate_Click(object sender, EventArgs e)
         {
             Cursor = Cursors.WaitCursor;
