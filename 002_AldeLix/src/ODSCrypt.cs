@@ -73,8 +73,9 @@ namespace AldeLix {
         } else {
           Result = null;
         }
-      } catch (Exception ex) {
-        Result = "Error: " + ex.Message;
+      } catch (Exception) {
+        // Not a string that this encrypted: no text comes out, as with a wrong key.
+        Result = null;
       }
       return Result;
     }
@@ -95,8 +96,9 @@ namespace AldeLix {
         } else {
           Result = null;
         }
-      } catch (Exception ex) {
-        Result = "Error: " + ex.Message;
+      } catch (Exception) {
+        // Not a string that this encrypted: no text comes out, as with a wrong key.
+        Result = null;
       }
       return Result;
     }

@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Windows.Forms;
 using System.Data.SqlClient;
 
@@ -27,91 +28,117 @@ namespace AldeLix
         #region MessageBoxes
         public static void Show_InfoBox(string Info)
         {
-            Form_InfoBox F = new Form_InfoBox();
-            F.ShowDialog(Info);
+            using (Form_InfoBox F = new Form_InfoBox())
+            {
+                F.ShowDialog(Info);
+            }
         }
         public static void Show_InfoBox(string Info, string Header)
         {
-            Form_InfoBox F = new Form_InfoBox();
-            F.ShowDialog(Info, Header);
+            using (Form_InfoBox F = new Form_InfoBox())
+            {
+                F.ShowDialog(Info, Header);
+            }
         }
         public static void Show_InfoBox(string Info, bool DisableCopyButton)
         {
-            Form_InfoBox F = new Form_InfoBox();
-            F.ShowDialog(Info, DisableCopyButton);
+            using (Form_InfoBox F = new Form_InfoBox())
+            {
+                F.ShowDialog(Info, DisableCopyButton);
+            }
         }
         public static void Show_InfoBox(string Info, int SecTimer)
         {
-            Form_InfoBox F = new Form_InfoBox();
-            F.ShowDialog(Info, SecTimer);
+            using (Form_InfoBox F = new Form_InfoBox())
+            {
+                F.ShowDialog(Info, SecTimer);
+            }
         }
         #region Error
         public static void Show_ErrorBox(string Info)
         {
-            Form_ErrorBox F = new Form_ErrorBox();
-            F.ShowDialog(Info);
+            using (Form_ErrorBox F = new Form_ErrorBox())
+            {
+                F.ShowDialog(Info);
+            }
         }
         public static void Show_ErrorBox(string Source, string Info)
         {
-            Form_ErrorBox F = new Form_ErrorBox();
-            F.ShowDialog(Source, Info);
+            using (Form_ErrorBox F = new Form_ErrorBox())
+            {
+                F.ShowDialog(Source, Info);
+            }
         }
         #endregion
         #region Alert
         public static void Show_AlertBox(string Info)
         {
-            Form_Alert F = new Form_Alert();
-            F.ShowDialog(Info);
+            using (Form_Alert F = new Form_Alert())
+            {
+                F.ShowDialog(Info);
+            }
         }
         #endregion
         #region About
         public static void Show_AboutBox(string DatabaseVersion, int CopyrightFrom)
         {
-            Form_AboutBox F = new Form_AboutBox();
-            F.ShowDialog(DatabaseVersion, CopyrightFrom);
+            using (Form_AboutBox F = new Form_AboutBox())
+            {
+                F.ShowDialog(DatabaseVersion, CopyrightFrom);
+            }
         }
         #endregion
         #region Ok/Cancel
         public static DialogResult Show_OkCancelBox(string Info)
         {
-            Form_OkCancelBox F = new Form_OkCancelBox();
-            F.ShowDialog(Info);
-            return F.DialogResult;
+            using (Form_OkCancelBox F = new Form_OkCancelBox())
+            {
+                F.ShowDialog(Info);
+                return F.DialogResult;
+            }
         }
         #endregion
         #region YesNo
         public static DialogResult Show_YesNoWarningBox(string Info)
         {
-            Form_YesNoWarningBox F = new Form_YesNoWarningBox();
-            F.ShowDialog(Info);
-            return F.DialogResult;
+            using (Form_YesNoWarningBox F = new Form_YesNoWarningBox())
+            {
+                F.ShowDialog(Info);
+                return F.DialogResult;
+            }
         }
         public static DialogResult Show_YesNoBox(string Info)
         {
-            Form_YesNoBox F = new Form_YesNoBox();
-            F.ShowDialog(Info);
-            return F.DialogResult;
+            using (Form_YesNoBox F = new Form_YesNoBox())
+            {
+                F.ShowDialog(Info);
+                return F.DialogResult;
+            }
         }
         #endregion
         #region Connect
         public static DialogResult Show_ConnectBox(string Info, string DtbName, bool DtbSelect)
         {
-            Form_Connect F = new Form_Connect();
-            F.ShowDialog(Info, DtbName, DtbSelect);
-            // These are copied whatever the dialog result, so Cancel also overwrites the shared
-            // connection values with whatever the form holds.
-            LIB_ConString = Form_Connect.BOX_ConnectString;
-            LIB_DtbName   = Form_Connect.BOX_DtbName;
-            LIB_InsName   = Form_Connect.BOX_InsName;
-            return F.DialogResult;
+            using (Form_Connect F = new Form_Connect())
+            {
+                F.ShowDialog(Info, DtbName, DtbSelect);
+                // These are copied whatever the dialog result, so Cancel also overwrites the shared
+                // connection values with whatever the form holds.
+                LIB_ConString = Form_Connect.BOX_ConnectString;
+                LIB_DtbName   = Form_Connect.BOX_DtbName;
+                LIB_InsName   = Form_Connect.BOX_InsName;
+                return F.DialogResult;
+            }
         }
         #endregion
         #region Config
         public static DialogResult Show_ConfigLicenseBox(string ConString)
         {
-            Form_Config_License F = new Form_Config_License();
-            F.ShowDialog(ConString);
-            return F.DialogResult;
+            using (Form_Config_License F = new Form_Config_License())
+            {
+                F.ShowDialog(ConString);
+                return F.DialogResult;
+            }
         }
         #endregion
         #endregion
@@ -150,7 +177,9 @@ namespace AldeLix
                 try
                 {
                     cnn.Open();
-                    return ((Int32)CmdSql.ExecuteScalar());
+                    // No row gives 0, as does a database null; a bigint or decimal is converted.
+                    object Result = CmdSql.ExecuteScalar();
+                    return Result is DBNull ? 0 : Convert.ToInt32(Result);
                 }
                 catch (Exception ex)
                 {
@@ -209,9 +238,9 @@ namespace AldeLix
         {
             DataGridView DGV = (DataGridView)sender;
             // A saved current row outside the rows that were fully visible is moved to the first
-            // visible row. The -1 check covers an empty grid, where 177 stored -1 (first row -1, 0
-            // rows shown).
-            if (DGV_CurrentRow < DGV_ScrollRowFirst | (DGV_CurrentRow > DGV_ScrollRowLast & DGV_ScrollRowLast > -1))
+            // visible row; -1, no current cell, stays. The -1 check covers an empty grid, where
+            // 177 stored -1 (first row -1, 0 rows shown).
+            if ((DGV_CurrentRow < DGV_ScrollRowFirst & DGV_CurrentRow > -1) | (DGV_CurrentRow > DGV_ScrollRowLast & DGV_ScrollRowLast > -1))
             {
                 DGV_CurrentRow = DGV_ScrollRowFirst;
             }
@@ -222,8 +251,9 @@ namespace AldeLix
             if (DGV_CurrentRow >= 0 & DGV_CurrentRow <= DGV.RowCount - 1)
             {
                 // The selection goes to the first displayed column, not the saved DGV_CurrentCol.
-                // Mono leaves FirstDisplayedCell null; the current cell's column stands in there.
-                int Col = (DGV.FirstDisplayedCell ?? DGV.CurrentCell).ColumnIndex;
+                // Mono leaves FirstDisplayedCell null; the current cell's column stands in there, and
+                // the first visible column where a grid not on screen has neither.
+                int Col = (DGV.FirstDisplayedCell ?? DGV.CurrentCell)?.ColumnIndex ?? DGV.Columns.Cast<DataGridViewColumn>().First(c => c.Visible).Index;
                 DGV.CurrentCell = DGV.Rows[DGV_CurrentRow].Cells[Col];
             }
             if (DGV_ScrollRowFirst >= 0 & DGV_ScrollRowFirst <= DGV.RowCount - 1)

@@ -30,7 +30,7 @@ namespace AIMConsole.Tests
             Assert.Null(ODSCrypt.DecryptedString(ODSCrypt.EncryptedString("plain"), "wrong"));
             Assert.Equal(ODSCrypt.EncryptedString("plain", 6), ODSCrypt.EncryptedString("plain", 9));
             Assert.Equal("plain", ODSCrypt.DecryptedString(ODSCrypt.EncryptedString("plain", 9), AuthCode, 9));
-            Assert.StartsWith("Error: ", ODSCrypt.DecryptedString("not base64!", AuthCode, 2));
+            Assert.Null(ODSCrypt.DecryptedString("not base64!", AuthCode, 2));
         }
 
         [Fact]
@@ -215,6 +215,20 @@ namespace AIMConsole.Tests
                 DGV.Rows.Clear();
                 Status.DGV_Status_Restore(DGV);
                 Assert.Null(DGV.CurrentCell);
+            }
+            // A grid not shown yet has no current cell after a reload: it gets its saved row back.
+            using (Form F = new Form())
+            {
+                DataGridView DGV = NewGrid(F, 40);
+                DGV.CurrentCell = DGV.Rows[2].Cells[1];
+                ODSFormLib Status = new ODSFormLib();
+                Status.DGV_Status_Save(DGV);
+                DGV.Rows.Clear();
+                DGV.Rows.Add("name0", "value0");
+                DGV.Rows.Add("name1", "value1");
+                DGV.Rows.Add("name2", "value2");
+                Status.DGV_Status_Restore(DGV);
+                Assert.Equal(2, DGV.CurrentCell.RowIndex);
             }
         }
 

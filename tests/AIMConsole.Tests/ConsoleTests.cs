@@ -201,14 +201,19 @@ namespace AIMConsole.Tests
         public void Members_MemberCheckBoxFollowsTheRoomLeft_AndSaveReadsTheLicenceAgain()
         {
             using (ConsoleSession S = new ConsoleSession())
-            using (DialogScript Script = new DialogScript())
+            using (DialogScript Script = new DialogScript(f => DialogScript.Click(f, "BTN_No")))
             {
                 Form_Main F = S.OpenMain(true);
                 Get<TabControl>(F, "tabControl_Main").SelectedTab = Get<TabPage>(F, "tabPage_Members");
                 DataGridView DGV = Get<DataGridView>(F, "DGV_Member");
                 Assert.Equal(4, DGV.Rows.Count);
                 AssertShowsItsCells(DGV, DGV.Columns["Instance"].Index);
+                // An edit declined on the row change leaves Save off.
+                Get<TextBox>(F, "TXT_Member_UsrNotes").Text = "Declined";
                 Select(DGV, "Database", "HR");
+                Assert.True(Script.Saw("Form_YesNoBox", "The member settings were modified"));
+                Assert.False(Get<Button>(F, "BTN_Save_Member").Enabled);
+                Pump(() => false, 1);
                 Assert.Equal("3", Get<TextBox>(F, "TXT_MembersMax").Text);
                 Assert.Equal("2", Get<TextBox>(F, "TXT_MembersCur").Text);
                 Assert.True(Get<CheckBox>(F, "CHK_Member_IsMember").Enabled);
@@ -229,6 +234,7 @@ namespace AIMConsole.Tests
         public void Targets_IgnoreUntilAndNotesAreSaved()
         {
             using (ConsoleSession S = new ConsoleSession())
+            using (DialogScript Script = new DialogScript(f => DialogScript.Click(f, "BTN_No"), f => DialogScript.Click(f, "BTN_Yes")))
             {
                 Form_Main F = S.OpenMain();
                 SelectTab(F, "tabPage_Targets");
@@ -244,6 +250,17 @@ namespace AIMConsole.Tests
                 Assert.StartsWith("2027-03-05", R["IgnoreUntil"].ToString());
                 Assert.Equal("Patch window", R["UsrNotes"]);
                 Assert.False(Get<Button>(F, "BTN_Save_Target").Enabled);
+                // An edit declined on the row change leaves Save off; one pending on the tab change
+                // is offered and saved.
+                Get<TextBox>(F, "TXT_Target_UsrNotes").Text = "Declined";
+                Select(DGV, "InsName", @"SQLTEST01\TEST");
+                Assert.True(Script.Saw("Form_YesNoBox", "The target value was modified"));
+                Assert.False(Get<Button>(F, "BTN_Save_Target").Enabled);
+                Pump(() => false, 1);
+                Get<TextBox>(F, "TXT_Target_UsrNotes").Text = "Saved on leaving";
+                SelectTab(F, "tabPage_Parameters");
+                Assert.Equal("Patch window", S.HostRow("Ins", "InsName", "SQLPROD01")["UsrNotes"]);
+                Assert.Equal("Saved on leaving", S.HostRow("Ins", "InsName", @"SQLTEST01\TEST")["UsrNotes"]);
             }
         }
 
@@ -314,7 +331,7 @@ namespace AIMConsole.Tests
         public void Parameters_SaveAValue_AndAnUnknownNameShowsTheError()
         {
             using (ConsoleSession S = new ConsoleSession())
-            using (DialogScript Script = new DialogScript())
+            using (DialogScript Script = new DialogScript(f => DialogScript.Click(f, "BTN_OK"), f => DialogScript.Click(f, "BTN_No")))
             {
                 Form_Main F = S.OpenMain();
                 SelectTab(F, "tabPage_Parameters");
@@ -329,6 +346,11 @@ namespace AIMConsole.Tests
                 Get<TextBox>(F, "TXT_Param_Value").Text = "1";
                 Handle(F, "BTN_Parameter_Save_Click");
                 Assert.True(Script.Saw("Form_ErrorBox", "Error updating Parameter: "));
+                // A value declined on the row change leaves Save off.
+                Get<TextBox>(F, "TXT_Param_Value").Text = "48";
+                Select(DGV, "Parameter", "MinScore");
+                Assert.True(Script.Saw("Form_YesNoBox", "The parameter value was modified"));
+                Assert.False(Get<Button>(F, "BTN_Save_Parameter").Enabled);
             }
         }
 
@@ -472,6 +494,8 @@ namespace AIMConsole.Tests
                 Form_Main F = S.OpenMain();
                 Select(Get<DataGridView>(F, "DGV_Index"), "Index", "IX_Orders_CustomerId");
                 Get<TextBox>(F, "TXT_Index_UsrNotes").Text = "Reviewed";
+                // Coming back to the window keeps the edit.
+                Handle(F, "Form_Main_Activated");
                 Handle(F, "exitToolStripMenuItem_Click");
                 Assert.True(Script.Saw("Form_YesNoBox", "The index settings were modified"));
                 Assert.Equal("Reviewed", S.HostRow("Idx", "Index", "IX_Orders_CustomerId")["UsrNotes"]);

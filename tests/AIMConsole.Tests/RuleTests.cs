@@ -132,7 +132,10 @@ namespace AIMConsole.Tests
                     Results = DialogScript.Find<RichTextBox>(f, "TXT_Results").Text;
                     DialogScript.Type(f, "TXT_Target_AIM_Retype", "other");
                     Create[0] = DialogScript.Find<Button>(f, "BTN_Target_Create").Enabled;
-                    DialogScript.Type(f, "TXT_Target_AIM_Retype", DialogScript.Find<TextBox>(f, "TXT_Target_AIM_Password").Text);
+                    // A Test that connects leaves Create off while the retype differs.
+                    DialogScript.Type(f, "TXT_Target_ConName", "127.0.0.1," + S.Target.Port);
+                    DialogScript.Type(f, "TXT_Target_Sysadmin_Password", TargetPassword);
+                    DialogScript.Click(f, "BTN_Target_Test");
                     Create[1] = DialogScript.Find<Button>(f, "BTN_Target_Create").Enabled;
                     DialogScript.Click(f, "BTN_Exit");
                 }))
@@ -143,7 +146,7 @@ namespace AIMConsole.Tests
                 }
                 Assert.Equal(new[] { false, true, false, true }, Test);
                 Assert.Contains("Target already exists", Results);
-                Assert.False(Create[0]);
+                Assert.Equal(new[] { false, false }, Create);
             }
         }
 

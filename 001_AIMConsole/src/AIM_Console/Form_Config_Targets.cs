@@ -217,7 +217,7 @@ namespace AIM_Console
                         ShowResult("", false, false, 1);
                         ShowResult("Enter or accept A.I.M. credentials and click [Create]", true, false, 1);
                         PNL_AimCred.Enabled = true;
-                        BTN_Target_Create.Enabled = true;
+                        AimAccount_Changed(this, EventArgs.Empty);
                     }
                 }
                 else
@@ -298,7 +298,7 @@ namespace AIM_Console
                 TXT_Target_AIM_Password.Text = AldeLix.ODSCrypt.DecryptedPassword(EncPassword, AuthCode);
                 TXT_Target_AIM_Retype.Text = TXT_Target_AIM_Password.Text;
             }
-            BTN_Target_Create.Enabled = (TXT_Target_AIM_Account.Text != "" && TXT_Target_AIM_Password.Text != "");
+            BTN_Target_Create.Enabled = (TXT_Target_AIM_Account.Text != "" && TXT_Target_AIM_Password.Text != "" && Target_ConnString != "");
         }
 
         private void ShowResult(string Txt, bool DoBold, bool DoYellow, short LF)

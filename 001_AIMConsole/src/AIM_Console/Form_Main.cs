@@ -88,7 +88,8 @@ namespace AIM_Console
         private bool HoldDisplay { get; set; }
 
         /// <summary>
-        /// Written by the background job thread and read by the timer tick on the UI thread.
+        /// Set when a job starts, cleared by the background job thread and read by the timer tick
+        /// on the UI thread.
         /// </summary>
         private bool ThreadActive { get; set; }
         private string ThreadResult { get; set; }
@@ -475,8 +476,9 @@ namespace AIM_Console
                 // Takes the column of the first displayed cell, not the saved column, because the
                 // saved column may be hidden, and a hidden cell cannot become the current cell.
                 // The row range check above ensures there is at least one row. Mono leaves
-                // FirstDisplayedCell null; the current cell's column stands in there.
-                int x = (MyDGV.FirstDisplayedCell ?? MyDGV.CurrentCell).ColumnIndex;
+                // FirstDisplayedCell null; the current cell's column stands in there, and the first
+                // visible column where a grid not on screen has neither.
+                int x = (MyDGV.FirstDisplayedCell ?? MyDGV.CurrentCell)?.ColumnIndex ?? MyDGV.Columns.Cast<DataGridViewColumn>().First(c => c.Visible).Index;
                 // This assignment raises SelectionChanged. The handlers ignore it only because
                 // every Display_List_* keeps IsLoading true until the restore is done.
                 MyDGV.CurrentCell = MyDGV.Rows[DGV_CurrentRow].Cells[x];
@@ -791,6 +793,7 @@ namespace AIM_Console
                 //
                 Parameter_DataIsModified = false;
                 StatusStatus_Value.Text = "Browsing";
+                BTN_Save_Parameter.Enabled = false;
                 BTN_Save_Parameter.BackColor = Color.Transparent;
                 //
                 IsBrowsing = false;
@@ -914,6 +917,7 @@ namespace AIM_Console
                 //
                 Target_DataIsModified = false;
                 StatusStatus_Value.Text = "Browsing";
+                BTN_Save_Target.Enabled = false;
                 BTN_Save_Target.BackColor = Color.Transparent;
                 //
                 IsBrowsing = false;
@@ -1055,6 +1059,7 @@ namespace AIM_Console
                     // The background is reset by copying the colour of the maximum box.
                     TXT_MembersCur.BackColor = TXT_MembersMax.BackColor;
                 }
+                BTN_Save_Member.Enabled = false;
                 BTN_Save_Member.BackColor = Color.Transparent;
                 //
                 IsBrowsing = false;
@@ -1171,6 +1176,9 @@ namespace AIM_Console
         {
             //
             ThreadCommand = Command;
+            // Set before the timer starts, so that no tick takes the job as finished before the
+            // thread has begun.
+            ThreadActive = true;
             // Disabled while a job runs, so the Action menu cannot start a second job.
             MEN_Action.Enabled = false;
             StatusBackground_Value.Text = Info;
@@ -1187,6 +1195,7 @@ namespace AIM_Console
             }
             catch (Exception ex)
             {
+                ThreadActive = false;
                 ODSFormLib.Show_ErrorBox(ex.Message, ex.Source);
                 MEN_Action.Enabled = true;
                 Do_Display();
@@ -1304,7 +1313,7 @@ namespace AIM_Console
         }
 
         /// <summary>
-        /// Check for changes in index or member section
+        /// Check for changes in parameter, index, member or target section
         /// </summary>
         private void Check_Changes()
         {
@@ -1326,6 +1335,12 @@ namespace AIM_Console
             if (Member_DataIsModified)
             {
                 Process_Change_Member();
+            }
+
+            //-- Check of de target was gewijzigd
+            if (Target_DataIsModified)
+            {
+                Process_Change_Target();
             }
         }
         /// <summary>
@@ -1645,11 +1660,14 @@ namespace AIM_Console
 
         /// <summary>
         /// Reloads the active tab on every activation, including when focus returns from the
-        /// dialogs this form opens.
+        /// dialogs this form opens, unless an edit waits to be saved: the reload would drop it.
         /// </summary>
         private void Form_Main_Activated(object sender, EventArgs e)
         {
-            Do_Display();
+            if (!Parameter_DataIsModified && !Index_DataIsModified && !Member_DataIsModified && !Target_DataIsModified)
+            {
+                Do_Display();
+            }
         }
 
         private void DGV_Parameter_SelectionChanged(object sender, EventArgs e)
