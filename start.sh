@@ -5,7 +5,7 @@
 # stubs/fonts.conf. Without a display it runs inside xvfb-run.
 set -euo pipefail
 cd "$(dirname "$0")"
-dotnet build 001_AIMConsole/AIM_Console.csproj -c Release -nologo -v q
+dotnet build AIM_Console/AIM_Console.csproj -c Release -nologo -v q
 dotnet build stubs/AimHost/AimHost.csproj -c Release -nologo -v q
 gcc -shared -fPIC -O2 -o stubs/bin/mono-url-shim.so stubs/bin/mono-url-shim.c -ldl
 HOST=stubs/AimHost/bin/Release/net48/AimHost.exe
@@ -20,7 +20,7 @@ export FONTCONFIG_FILE="$PWD/stubs/fonts.conf"
 # Mono 6.8 finds xdg-open for Process.Start(url) but does not run it; the shim hands it on.
 SHIM="LD_PRELOAD=$PWD/stubs/bin/mono-url-shim.so"
 if [ -n "${DISPLAY:-}" ]; then
-    env "$SHIM" mono 001_AIMConsole/bin/Release/net48/AIM_Console.exe
+    env "$SHIM" mono AIM_Console/bin/Release/net48/AIM_Console.exe
 else
-    xvfb-run -a -s "-screen 0 1280x1024x24" env "$SHIM" mono 001_AIMConsole/bin/Release/net48/AIM_Console.exe
+    xvfb-run -a -s "-screen 0 1280x1024x24" env "$SHIM" mono AIM_Console/bin/Release/net48/AIM_Console.exe
 fi
