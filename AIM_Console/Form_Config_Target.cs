@@ -155,7 +155,7 @@ namespace AIM_Console
             return ShowDialog();
         }
 
-        private void Form_Config_Targets_Load(object sender, EventArgs e)
+        private void Form_Config_Target_Load(object sender, EventArgs e)
         {
             toolStripStatusLabel_Info.Text = "";
             Set_AimAccount_State();
@@ -276,7 +276,7 @@ namespace AIM_Console
             this.TXT_Target_ConName.Clear();
             // Reruns the load steps with null event args. When default credentials are checked,
             // this reloads them from the repository.
-            Form_Config_Targets_Load(this, null);
+            Form_Config_Target_Load(this, null);
         }
 
         private Color ResultAspect_Hilite { get; set; } = System.Drawing.Color.Yellow;

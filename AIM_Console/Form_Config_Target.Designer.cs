@@ -413,7 +413,7 @@ namespace AIM_Console
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "A.I.M. - Config Target Instance";
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.Form_Config_Target_FormClosing);
-            this.Load += new System.EventHandler(this.Form_Config_Targets_Load);
+            this.Load += new System.EventHandler(this.Form_Config_Target_Load);
             this.panel7.ResumeLayout(false);
             this.PNL_Ins.ResumeLayout(false);
             this.PNL_Ins.PerformLayout();
