@@ -329,9 +329,9 @@ namespace AIM_Console
         /// </summary>
         private void BTN_ANY_EnabledChanged(object sender, EventArgs e)
         {
-            Button ButtonName = (Button)sender;
-            if (ButtonName.Enabled) { ButtonName.BackColor = Color.LemonChiffon; }
-            else { ButtonName.BackColor = Color.Transparent; }
+            Button SenderButton = (Button)sender;
+            if (SenderButton.Enabled) { SenderButton.BackColor = Color.LemonChiffon; }
+            else { SenderButton.BackColor = Color.Transparent; }
         }
 
         #endregion

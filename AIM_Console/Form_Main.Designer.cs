@@ -378,7 +378,7 @@ namespace AIM_Console
             this.MEN_Connect.Name = "MEN_Connect";
             this.MEN_Connect.Size = new System.Drawing.Size(64, 20);
             this.MEN_Connect.Text = "Connect";
-            this.MEN_Connect.Click += new System.EventHandler(this.overviewToolStripMenuItem_Click);
+            this.MEN_Connect.Click += new System.EventHandler(this.MEN_Connect_Click);
             // 
             // MEN_Action
             // 
@@ -474,7 +474,7 @@ namespace AIM_Console
             this.GotoAIMWebSiteToolStripMenuItem.Name = "GotoAIMWebSiteToolStripMenuItem";
             this.GotoAIMWebSiteToolStripMenuItem.Size = new System.Drawing.Size(195, 22);
             this.GotoAIMWebSiteToolStripMenuItem.Text = "Visit A.I.M. website";
-            this.GotoAIMWebSiteToolStripMenuItem.Click += new System.EventHandler(this.GotodocumentationToolStripMenuItem_Click);
+            this.GotoAIMWebSiteToolStripMenuItem.Click += new System.EventHandler(this.GotoAIMWebSiteToolStripMenuItem_Click);
             // 
             // GotoSupportDeskToolStripMenuItem
             // 
@@ -1227,7 +1227,7 @@ namespace AIM_Console
             this.PCK_Target_IgnoreUntil.Size = new System.Drawing.Size(96, 25);
             this.PCK_Target_IgnoreUntil.TabIndex = 47;
             this.PCK_Target_IgnoreUntil.Value = new System.DateTime(2023, 2, 1, 10, 4, 0, 0);
-            this.PCK_Target_IgnoreUntil.ValueChanged += new System.EventHandler(this.TXT_Target_SomethingChanged);
+            this.PCK_Target_IgnoreUntil.ValueChanged += new System.EventHandler(this.Target_SomethingChanged);
             // 
             // label24
             // 
@@ -1248,7 +1248,7 @@ namespace AIM_Console
             this.TXT_Target_UsrNotes.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
             this.TXT_Target_UsrNotes.Size = new System.Drawing.Size(360, 132);
             this.TXT_Target_UsrNotes.TabIndex = 44;
-            this.TXT_Target_UsrNotes.TextChanged += new System.EventHandler(this.TXT_Target_SomethingChanged);
+            this.TXT_Target_UsrNotes.TextChanged += new System.EventHandler(this.Target_SomethingChanged);
             // 
             // label27
             // 
@@ -1302,7 +1302,7 @@ namespace AIM_Console
             this.CBX_Target_Ignore.Text = "Ignore";
             this.toolTip_Normal.SetToolTip(this.CBX_Target_Ignore, "Enable/Disable AutoCreate");
             this.CBX_Target_Ignore.UseVisualStyleBackColor = false;
-            this.CBX_Target_Ignore.CheckedChanged += new System.EventHandler(this.TXT_Target_SomethingChanged);
+            this.CBX_Target_Ignore.CheckedChanged += new System.EventHandler(this.Target_SomethingChanged);
             // 
             // label25
             // 

@@ -114,9 +114,9 @@ namespace AIM_Console
         }
 
         /// <summary>
-        /// Menu: Overview
+        /// Menu: Connect
         /// </summary>
-        private void overviewToolStripMenuItem_Click(object sender, EventArgs e)
+        private void MEN_Connect_Click(object sender, EventArgs e)
         {
             StatusInfo_Value.Text = "Connect";
             // Reconnecting runs the full start-up again: filters, connect dialog, license check
@@ -1277,9 +1277,9 @@ namespace AIM_Console
             Process.Start("mailto:support@vendor.example");
         }
 
-        private void GotodocumentationToolStripMenuItem_Click(object sender, EventArgs e)
+        private void GotoAIMWebSiteToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            //-- Link naar de documentatie pagina
+            //-- Link naar de A.I.M. website
             StatusInfo_Value.Text = "Visit A.I.M. website";
             Process.Start("https://aim.vendor.example");
         }
@@ -1534,7 +1534,7 @@ namespace AIM_Console
             }
         }
 
-        private void TXT_Target_SomethingChanged(object sender, EventArgs e)
+        private void Target_SomethingChanged(object sender, EventArgs e)
         {
             if (IsBrowsing == false)
             {

@@ -133,7 +133,7 @@ namespace AIMConsole.Tests
             using (DialogScript Script = new DialogScript(Connect(S, SaPassword)))
             {
                 Form_Main F = S.OpenMain();
-                Handle(F, "overviewToolStripMenuItem_Click");
+                Handle(F, "MEN_Connect_Click");
                 Assert.Equal("127.0.0.1," + S.Host.Port + ".AIM", Get<ToolStripStatusLabel>(F, "StatusHost_Value").Text);
                 Assert.Equal("Invalid", Get<ToolStripStatusLabel>(F, "StatusLicense_Value").Text);
                 Assert.True(Script.Saw("Form_Config_License", ""));
@@ -461,7 +461,7 @@ namespace AIMConsole.Tests
             {
                 Form_Main F = S.OpenMain();
                 Handle(F, "OnlineDocumentationToolStripMenuItem_Click");
-                Handle(F, "GotodocumentationToolStripMenuItem_Click");
+                Handle(F, "GotoAIMWebSiteToolStripMenuItem_Click");
                 Handle(F, "GotoSupportDeskToolStripMenuItem_Click");
                 Handle(F, "MailtoSupportDeskToolStripMenuItem_Click");
                 Assert.True(Pump(() => File.ReadAllLines(S.XdgLog).Length == 4, 10));
