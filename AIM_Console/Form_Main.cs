@@ -157,33 +157,33 @@ namespace AIM_Console
             {
                 switch (c)
                 {
-                    case TabPage _:
-                        ((TabPage)c).BackColor = Color.White;
+                    case TabPage tabPage:
+                        tabPage.BackColor = Color.White;
                         break;
-                    case DataGridView _:
-                        ((DataGridView)c).ReadOnly = true;
-                        ((DataGridView)c).RowHeadersDefaultCellStyle.SelectionBackColor = Color.Silver;
-                        ((DataGridView)c).ColumnHeadersDefaultCellStyle.BackColor = Color.Silver;
-                        ((DataGridView)c).ColumnHeadersDefaultCellStyle.SelectionBackColor = Color.Silver;
+                    case DataGridView dgv:
+                        dgv.ReadOnly = true;
+                        dgv.RowHeadersDefaultCellStyle.SelectionBackColor = Color.Silver;
+                        dgv.ColumnHeadersDefaultCellStyle.BackColor = Color.Silver;
+                        dgv.ColumnHeadersDefaultCellStyle.SelectionBackColor = Color.Silver;
 
-                        ((DataGridView)c).DefaultCellStyle.SelectionBackColor = Color.Transparent;
-                        ((DataGridView)c).DefaultCellStyle.SelectionForeColor = Color.DarkGray;
-                        ((DataGridView)c).SelectionMode = DataGridViewSelectionMode.FullRowSelect;
-                        ((DataGridView)c).AllowUserToAddRows = false;
-                        ((DataGridView)c).AllowUserToDeleteRows = false;
-                        ((DataGridView)c).AllowUserToOrderColumns = true;
-                        ((DataGridView)c).AllowUserToResizeColumns = false;
-                        ((DataGridView)c).AllowUserToResizeRows = false;
-                        ((DataGridView)c).AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.AllCells;
-                        ((DataGridView)c).ColumnHeadersHeight = 23;
-                        ((DataGridView)c).ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
-                        ((DataGridView)c).EnableHeadersVisualStyles = false;
+                        dgv.DefaultCellStyle.SelectionBackColor = Color.Transparent;
+                        dgv.DefaultCellStyle.SelectionForeColor = Color.DarkGray;
+                        dgv.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
+                        dgv.AllowUserToAddRows = false;
+                        dgv.AllowUserToDeleteRows = false;
+                        dgv.AllowUserToOrderColumns = true;
+                        dgv.AllowUserToResizeColumns = false;
+                        dgv.AllowUserToResizeRows = false;
+                        dgv.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.AllCells;
+                        dgv.ColumnHeadersHeight = 23;
+                        dgv.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
+                        dgv.EnableHeadersVisualStyles = false;
                         //
-                        ((DataGridView)c).BackgroundColor = Color.White;
-                        ((DataGridView)c).GridColor = Color.Gray;
-                        ((DataGridView)c).DefaultCellStyle.BackColor = Color.White;
-                        ((DataGridView)c).DefaultCellStyle.ForeColor = Color.Black;
-                        ((DataGridView)c).MultiSelect = false;
+                        dgv.BackgroundColor = Color.White;
+                        dgv.GridColor = Color.Gray;
+                        dgv.DefaultCellStyle.BackColor = Color.White;
+                        dgv.DefaultCellStyle.ForeColor = Color.Black;
+                        dgv.MultiSelect = false;
                         break;
                 }
                 // Recursion runs for every control, not only matched ones, so children of tab
@@ -1190,8 +1190,7 @@ namespace AIM_Console
                 // The timer checks ThreadActive every 2000 ms. Its tick shows the result, reloads
                 // the list and enables the Action menu again.
                 TMR_SqlThread.Start();
-                Thread t2 = new Thread(SqlThread);
-                t2.Start();
+                new Thread(SqlThread).Start();
             }
             catch (Exception ex)
             {

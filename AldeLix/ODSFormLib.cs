@@ -285,8 +285,8 @@ namespace AldeLix
                         dgv.RowHeadersDefaultCellStyle.SelectionBackColor = System.Drawing.Color.Silver;
                         dgv.ColumnHeadersDefaultCellStyle.BackColor = System.Drawing.Color.Silver;
                         dgv.ColumnHeadersDefaultCellStyle.SelectionBackColor = System.Drawing.Color.Silver;
-                        ((DataGridView)child).DefaultCellStyle.SelectionBackColor = System.Drawing.Color.Transparent;
-                        ((DataGridView)child).DefaultCellStyle.SelectionForeColor = System.Drawing.Color.Black;
+                        dgv.DefaultCellStyle.SelectionBackColor = System.Drawing.Color.Transparent;
+                        dgv.DefaultCellStyle.SelectionForeColor = System.Drawing.Color.Black;
                         dgv.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
                         dgv.AllowUserToAddRows = false;
                         dgv.AllowUserToDeleteRows = false;
@@ -363,7 +363,6 @@ namespace AldeLix
         }
         public static int Get_DgvColIndex_Thru_ColHeader(DataGridView DGV, string ColHeader)
         {
-            int ColIndex = -1;
             foreach (DataGridViewColumn Col in DGV.Columns)
             {
                 // The match is exact and case-sensitive, and the first match wins. A miss returns
@@ -371,7 +370,7 @@ namespace AldeLix
                 if (ColHeader == Col.HeaderText)
                 { return Col.Index; }
             }
-            return ColIndex;
+            return -1;
         }
         #endregion
         #region Button Texts

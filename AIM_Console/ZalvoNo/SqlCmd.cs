@@ -24,9 +24,7 @@ namespace ZalvoNo
 		public static void Execute( string SqlStatement, string ConnectString )
 		{
 			SqlConnection oConn = new SqlConnection(ConnectString);
-			SqlCommand oCommand = new SqlCommand();
-
-			oCommand = oConn.CreateCommand();
+			SqlCommand oCommand = oConn.CreateCommand();
 			// The timeout is 5 seconds here, against 300 in GetInt and GetString.
 			oCommand.CommandTimeout = 5;
 			oCommand.CommandText = SqlStatement;
@@ -40,16 +38,14 @@ namespace ZalvoNo
 			catch (Exception exc) 
 			{
 				if (oConn.State == ConnectionState.Open) {oConn.Close();}
-				ODSFormLib.Show_ErrorBox(exc.Message.ToString());
+				ODSFormLib.Show_ErrorBox(exc.Message);
 			} 
 		}
 
 		public static Int32 GetInt( string Statement, string ConnectString )
 		{
 			SqlConnection myConnection = new SqlConnection(ConnectString);
-			SqlCommand myCommand = new SqlCommand(Statement,myConnection);
-
-			myCommand = myConnection.CreateCommand();
+			SqlCommand myCommand = myConnection.CreateCommand();
 			myCommand.CommandText = Statement;
 			myCommand.CommandTimeout = 300;
 
@@ -67,7 +63,7 @@ namespace ZalvoNo
 			catch (Exception exc)
 			{
 				if (myConnection.State == ConnectionState.Open) {myConnection.Close();}
-				ODSFormLib.Show_ErrorBox(exc.Message.ToString());
+				ODSFormLib.Show_ErrorBox(exc.Message);
 			}
 			
 			return Result;
@@ -80,9 +76,7 @@ namespace ZalvoNo
 		public static String GetString( string Statement, string ConnectString, Msghandler Handle )
 		{
 			SqlConnection oConn = new SqlConnection(ConnectString);
-			SqlCommand oCommand = new SqlCommand();
-
-			oCommand = oConn.CreateCommand();
+			SqlCommand oCommand = oConn.CreateCommand();
 			oCommand.CommandTimeout = 300;
 			oCommand.CommandText = Statement;
 
@@ -117,11 +111,11 @@ namespace ZalvoNo
 				// Optionally deliver a failure message. Otherwise the return string with the exception message
 				if ((Handle&Msghandler.NoException) != Msghandler.NoException)
 				{
-					ODSFormLib.Show_ErrorBox(exc.Message.ToString());
+					ODSFormLib.Show_ErrorBox(exc.Message);
 				}
 				// On failure the caller gets the exception text as the result, whether or not the
 				// box was shown.
-				sResult = exc.Message.ToString();
+				sResult = exc.Message;
 			}
 			
 			return sResult;
