@@ -46,7 +46,7 @@ namespace AldeLix {
       string Result = UncryptedString;
 
       try {
-        if (Depth > 6) Depth = 6;
+        if (Depth > MaxDepth) Depth = MaxDepth;
         for (int s = 0; s < Depth; s++) {
          Result  = _EncryptString(Result, Key128);
         }
@@ -88,7 +88,7 @@ namespace AldeLix {
       string Result = EncryptedString;
       try {
         if (Key == AuthCode) {
-          if (Depth > 6) Depth = 6;
+          if (Depth > MaxDepth) Depth = MaxDepth;
           for (int s = Depth - 1; s >= 0; s--) {
             Result = _DecryptString(Result, Key128);
           }
