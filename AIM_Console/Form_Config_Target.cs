@@ -93,7 +93,7 @@ namespace AIM_Console
         }
 
         //  ########################################################################
-        #region 04 A.I.M. Account
+        #region A.I.M. Account
 
         private void TXT_Target_ConName_Enter(object sender, EventArgs e)
         {

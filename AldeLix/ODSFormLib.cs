@@ -13,7 +13,7 @@ namespace AldeLix
     public class ODSFormLib
     {
         #region Variables
-        #region DGV Status wor about
+        #region DGV Status
         public string DGV_Name { get; set; }
         public int DGV_ScrollRowFirst { get; set; }
         public int DGV_ScrollRowLast { get; set; }
@@ -239,7 +239,7 @@ namespace AldeLix
             DataGridView DGV = (DataGridView)sender;
             // A saved current row outside the rows that were fully visible is moved to the first
             // visible row; -1, no current cell, stays. The -1 check covers an empty grid, where
-            // 177 stored -1 (first row -1, 0 rows shown).
+            // DGV_Status_Save stored -1 (first row -1, 0 rows shown).
             if ((DGV_CurrentRow < DGV_ScrollRowFirst & DGV_CurrentRow > -1) | (DGV_CurrentRow > DGV_ScrollRowLast & DGV_ScrollRowLast > -1))
             {
                 DGV_CurrentRow = DGV_ScrollRowFirst;
