@@ -1744,11 +1744,14 @@ namespace AIM_Console
         {
             Do_Display();
             // Under Mono a list filled on a tab change keeps its columns as wide as their headers
-            // until it is sized again.
-            DGV_Index.AutoResizeColumns();
-            DGV_Member.AutoResizeColumns();
-            DGV_Target.AutoResizeColumns();
-            DGV_Parameter.AutoResizeColumns();
+            // until it is sized again. Only the list on the selected tab was filled.
+            foreach (DataGridView DGV in new[] { DGV_Index, DGV_Member, DGV_Target, DGV_Parameter })
+            {
+                if (tabControl_Main.SelectedTab.Contains(DGV))
+                {
+                    DGV.AutoResizeColumns();
+                }
+            }
         }
     }
 
